@@ -36,6 +36,7 @@ public class InappPurchases : MonoBehaviour {
 
 	public void Buy(string sku)
 	{
+		INABManager.purchase(sku);
 	}
 	void verify(){
 		INABResult result = new INABResult();
